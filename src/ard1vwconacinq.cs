@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Collections;
 using System.Collections;
 using System.Xml.XPath;
 using Plf.Ramco.WebCallout.Interface;

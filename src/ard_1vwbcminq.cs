@@ -3,7 +3,6 @@ using System.Collections;
 using System.Web.Caching;
 using System.Xml;
 using Ramco.VW.RT.Web;
-using Ramco.VW.RT.Web.XMLUtility;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ramco.WebCallout.Interface;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Data;
 using System.Xml;
 using System.Web;
 using Ramco.VW.RT.Web.Controls;
