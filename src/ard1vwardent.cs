@@ -25,8 +25,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				IControl icControl=null;
-				return icControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -43,8 +42,7 @@ namespace ard1vward_
 			{
 				// An empty string, not null, is the value for every data item. Callers can use the
 				// result without a null check.
-				string sValue="";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -93,8 +91,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				IGlobalVariable igvVariable=null;
-				return igvVariable;
+				return null;
 
 			}
 			catch(Exception ex)
@@ -113,8 +110,7 @@ namespace ard1vward_
 			try
 			{
 				// Returning true lets the task continue. The out URL stays empty.
-				bool bResult=true;
-				return bResult;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -129,8 +125,7 @@ namespace ard1vward_
 			{
 				// Reports one instance for every link and data item. Callers that loop from
 				// instance 1 therefore visit exactly one row.
-				long nInstances=1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -146,8 +141,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				bool bReturnStatus=true;
-				return bReturnStatus;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -161,8 +155,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				bool bReturnStatus=true;
-				return bReturnStatus;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -176,8 +169,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				bool bReturnStatus=true;
-				return bReturnStatus;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -235,8 +227,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				string value="";
-				return value;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -272,8 +263,7 @@ namespace ard1vward_
                 // This member returns the boxed value true for any context name. The
                 // GetContextValue_* hooks below return null instead, so callers of the two paths
                 // get different defaults.
-                object sContextValue=true;
-                return sContextValue;
+                return true;
 
 			}
 			catch(Exception ex)
@@ -290,8 +280,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -305,8 +294,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
             }
 
             catch (Exception ex)
@@ -319,8 +307,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -332,8 +319,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturn = true;
-                return bReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -475,8 +461,7 @@ namespace ard1vward_
         {
             try
             {
-                IControl icControl = null;
-                return icControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -488,8 +473,7 @@ namespace ard1vward_
         {
             try
             {
-                IControl icControl = null;
-                return icControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -502,8 +486,7 @@ namespace ard1vward_
         {
             try
             {
-                IControl icControl = null;
-                return icControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -519,8 +502,7 @@ namespace ard1vward_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -534,8 +516,7 @@ namespace ard1vward_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -548,8 +529,7 @@ namespace ard1vward_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -566,8 +546,7 @@ namespace ard1vward_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -580,8 +559,7 @@ namespace ard1vward_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -594,8 +572,7 @@ namespace ard1vward_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -654,8 +631,7 @@ namespace ard1vward_
         {
             try
             {
-                IGlobalVariable igvVariable = null;
-                return igvVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -676,8 +652,7 @@ namespace ard1vward_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -698,8 +673,7 @@ namespace ard1vward_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -716,8 +690,7 @@ namespace ard1vward_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -735,8 +708,7 @@ namespace ard1vward_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -753,8 +725,7 @@ namespace ard1vward_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -772,8 +743,7 @@ namespace ard1vward_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -843,8 +813,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -858,8 +827,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -873,8 +841,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -887,8 +854,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -901,8 +867,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -915,8 +880,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -930,8 +894,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -944,8 +907,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -958,8 +920,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -972,8 +933,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex)
             {
@@ -987,8 +947,7 @@ namespace ard1vward_
         {
             try
             {
-                bool bReturnStatus = true;
-                return bReturnStatus;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -1004,8 +963,7 @@ namespace ard1vward_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1019,8 +977,7 @@ namespace ard1vward_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1034,8 +991,7 @@ namespace ard1vward_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
 
             }
             catch (Exception ex1)
@@ -1174,8 +1130,7 @@ namespace ard1vward_
         {
             try
             {
-                string value = "";
-                return value;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1188,8 +1143,7 @@ namespace ard1vward_
         {
             try
             {
-                string value = "";
-                return value;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1203,8 +1157,7 @@ namespace ard1vward_
         {
             try
             {
-                string value = "";
-                return value;
+                return "";
             }
             catch (Exception ex1)
             {

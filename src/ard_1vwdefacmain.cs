@@ -64,9 +64,7 @@ namespace ard1vward_
 			{
 				// The empty string is the value handed back for every link, item and instance
 				// until logic is added here.
-				string sGetDataItemValue = "";
-
-				return sGetDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -183,9 +181,7 @@ namespace ard1vward_
 			{
 				// One instance is the default count for every link and data item. A caller that
 				// loops over instances therefore visits exactly one row unless this is changed.
-				long nDataItemInstances = 1;
-
-				return nDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -819,8 +815,7 @@ namespace ard1vward_
 			// item and instance unchanged.
 			try
 			{
-				string sGetDataItemValue = "";
-				return sGetDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -846,8 +841,7 @@ namespace ard1vward_
 			// End of GetDataItem. The empty string is returned for every item.
 			try
 			{
-				string sGetDataItemValue = "";
-				return sGetDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -875,8 +869,7 @@ namespace ard1vward_
 			// as it is.
 			try
 			{
-				string sGetDataItemValue = "";
-				return sGetDataItemValue;
+				return "";
 			}
 			catch(Exception exex)
 			{
@@ -901,8 +894,7 @@ namespace ard1vward_
 			// One instance is the default count. The ref arguments are not altered.
 			try
 			{
-				long nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -927,8 +919,7 @@ namespace ard1vward_
 			// End of GetDataItemInstances. The count of one matches _Start and the plain hook.
 			try
 			{
-				long nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -954,8 +945,7 @@ namespace ard1vward_
 			// Even on the error path the count handed back is one.
 			try
 			{
-				long nDataItemInstances = 1;
-				return nDataItemInstances;
+				return 1;
 			}
 			catch(Exception exex)
 			{

@@ -41,15 +41,13 @@ namespace ard1vward_
         }
 
         /// <summary>
-        /// This returns an empty string for every link, data item and instance. The sValue local is
-        /// there for custom code to fill before returning.
+        /// This returns an empty string for every link, data item and instance.
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -555,11 +553,10 @@ namespace ard1vward_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -570,12 +567,11 @@ namespace ard1vward_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
 
 
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -586,13 +582,11 @@ namespace ard1vward_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            // The doubled semicolon is an empty statement and has no effect.
-            string sValue = ""; ;
             try
             {
 
 
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -609,9 +603,7 @@ namespace ard1vward_
             try
             {
 
-                // The variable is a long despite its name, and it holds the instance count.
-                long sValue = 1;
-                return sValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -624,8 +616,7 @@ namespace ard1vward_
             try
             {
 
-                long sValue = 1;
-                return sValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -638,8 +629,7 @@ namespace ard1vward_
             try
             {
 
-                long sValue = 1;
-                return sValue;
+                return 1;
             }
             catch (Exception ex)
             {

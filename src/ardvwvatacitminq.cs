@@ -28,12 +28,10 @@ namespace ard1vward_
         /// </summary>
         public IControl GetControl(string sControlID)
         {
-            IControl ivControl = default(IControl);
-
             try
             {
 
-                return ivControl;
+                return null;
             }
 
             catch (Exception ex)
@@ -51,7 +49,6 @@ namespace ard1vward_
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
             // An empty string is the value returned for every link, data item and instance.
-            string sValue = "";
             
 
             try
@@ -59,7 +56,7 @@ namespace ard1vward_
                
 
 
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
@@ -86,12 +83,11 @@ namespace ard1vward_
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
             // Always reports exactly one instance, whatever the link or data item name.
-            long lCntNode = 1;
            
 
             try
             {
-                return lCntNode;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -106,10 +102,9 @@ namespace ard1vward_
         {
             // true lets processing continue. Returning false from a pre-process hook is the way to
             // signal that the step did not succeed.
-            bool bServiceResult = true;
             try
             {
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -120,13 +115,11 @@ namespace ard1vward_
 
         public bool PreProcess2()
         {
-            bool bServiceResult = true;
-         
             try
             {
               
 
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -137,11 +130,9 @@ namespace ard1vward_
 
         public bool PreProcess3()
         {
-            bool bServiceResult = true;
-         
             try
             {
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -203,13 +194,9 @@ namespace ard1vward_
 
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable igvVar = default(IGlobalVariable);
-
-
-
             try
             {
-                return igvVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -220,14 +207,13 @@ namespace ard1vward_
 
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            bool bExecutionOK = true;
             // Assigned before the try so the out parameter is definitely assigned on every path
             // out of the method.
             sTargetURL = "";
 
             try
             {
-                return bExecutionOK;
+                return true;
             }
             catch (Exception ex)
             {
@@ -269,13 +255,12 @@ namespace ard1vward_
             // The non-prefixed GetContextValue returns boxed true for every name, while
             // GetContextValue_Start and GetContextValue_End return null. Callers see different
             // defaults depending on which entry point they use.
-            object okValue = true;
 
             
 
             try
             {
-                return okValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -295,12 +280,9 @@ namespace ard1vward_
         /// </summary>
         public bool Constructor_Start(ref Hashtable htContextItems)
         {
-            bool ReturnValue = true;
-            
-
             try
             {
-                return ReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -313,12 +295,9 @@ namespace ard1vward_
 
         public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         {
-            bool ReturnValue = true;
-            
-
             try
             {
-                return ReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -328,10 +307,9 @@ namespace ard1vward_
 
         public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         {
-            bool ReturnValue = true;
             try
             {
-                return ReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -341,10 +319,9 @@ namespace ard1vward_
 
         public bool Constructor_End(ref Hashtable htContextItems)
         {
-            bool ReturnValue = true;
             try
             {
-                return ReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -495,11 +472,9 @@ namespace ard1vward_
         /// </summary>
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl ivControl = default(IControl);
-
             try
             {
-                return ivControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -510,20 +485,9 @@ namespace ard1vward_
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl ivControl = default(IControl);
-
             try
             {
-                // A separate local holds the End result. The outer ivControl is never returned
-                // from this method.
-                IControl End_ivControl = default(IControl);
-               
-
-               
-                
-               
-                
-                return End_ivControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -534,16 +498,12 @@ namespace ard1vward_
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl ivControl = default(IControl);
-
-
             try
             {
                 // Returning null from the error handler supplies no replacement control after a
                 // failure.
-                IControl ErrorHandle_ivControl = default(IControl);
                
-                return ErrorHandle_ivControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -558,13 +518,9 @@ namespace ard1vward_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
-
-        
-
             try
             {
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -575,14 +531,10 @@ namespace ard1vward_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
-
-            
-
             try
             {
                
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -593,17 +545,12 @@ namespace ard1vward_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sValue = "";
-
-        
-
             try
             {
                 // The error handler also yields an empty string, so after a failure the data item
                 // reads as empty.
-                string ErrorHandle_sValue = "";
               
-                return ErrorHandle_sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -615,13 +562,12 @@ namespace ard1vward_
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             // A count of 1 means one instance is reported even for an item that has no data.
-            long lCntNode = 1;
 
            
 
             try
             {
-                return lCntNode;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -632,14 +578,10 @@ namespace ard1vward_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long lCntNode = 1;
-
-           
-
             try
             {
                 
-                return lCntNode;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -651,13 +593,12 @@ namespace ard1vward_
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
             // After a failure the instance count still comes back as 1.
-            long lCntNode = 1;
         
 
             try
             {
                
-                return lCntNode;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -720,12 +661,9 @@ namespace ard1vward_
         /// </summary>
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable igvVar = default(IGlobalVariable);
-          
-
             try
             {
-                return igvVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -740,7 +678,6 @@ namespace ard1vward_
         /// </summary>
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
-            bool bExecutionOK = true;
             sTargetURL = "";
 
          
@@ -748,7 +685,7 @@ namespace ard1vward_
             {
               
 
-                return bExecutionOK;
+                return true;
             }
             catch (Exception ex)
             {
@@ -765,7 +702,6 @@ namespace ard1vward_
         /// </summary>
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bExecutionOK = true;
             // The out parameter is set before the try so that it is assigned on every path. The
             // language requires this, including the catch path that returns false.
             sTargetURL = "";
@@ -776,7 +712,7 @@ namespace ard1vward_
             {
                 
 
-                return bExecutionOK;
+                return true;
             }
             catch (Exception ex)
             {
@@ -791,7 +727,6 @@ namespace ard1vward_
         /// </summary>
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bExecutionOK = true;
             sTargetURL = "";
 
          
@@ -800,7 +735,7 @@ namespace ard1vward_
             {
                 
 
-                return bExecutionOK;
+                return true;
             }
             catch (Exception ex)
             {
@@ -815,7 +750,6 @@ namespace ard1vward_
         /// </summary>
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bExecutionOK = true;
             sTargetURL = "";
 
          
@@ -825,7 +759,7 @@ namespace ard1vward_
                 
 
 
-                return bExecutionOK;
+                return true;
             }
             catch (Exception ex)
             {
@@ -840,7 +774,6 @@ namespace ard1vward_
         /// </summary>
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bExecutionOK = true;
             sTargetURL = "";
 
           
@@ -848,7 +781,7 @@ namespace ard1vward_
             try
             {
                
-                return bExecutionOK;
+                return true;
             }
             catch (Exception ex)
             {
@@ -863,7 +796,6 @@ namespace ard1vward_
         /// </summary>
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bExecutionOK = true;
             sTargetURL = "";
           
 
@@ -871,7 +803,7 @@ namespace ard1vward_
             {
                
 
-                return bExecutionOK;
+                return true;
             }
             catch (Exception e1)
             {
@@ -886,10 +818,6 @@ namespace ard1vward_
         /// </summary>
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
-            // Declared for working with child nodes, but never assigned in this body.
-            XmlNode nodeChildren;
-           
-
             try
             {
                
@@ -909,10 +837,6 @@ namespace ard1vward_
         /// </summary>
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
-            XmlNode nodeChildren;
-
-           
-
             try
             {
                 
@@ -927,9 +851,6 @@ namespace ard1vward_
 
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
-            XmlNode nodeChildren;
-
-          
             try
             {
                
@@ -943,9 +864,6 @@ namespace ard1vward_
 
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
-            XmlNode nodeChildren;
-          
-
             try
             {
                
@@ -963,12 +881,9 @@ namespace ard1vward_
         /// </summary>
         public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
-            bool bServiceResult = true;
-         
-
             try
             {
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -979,15 +894,9 @@ namespace ard1vward_
 
         public bool PreProcess1_End(ref Hashtable htContextItems)
         {
-            bool bServiceResult = true;
-           
-
             try
             {
-                // The stage result comes from this local. The outer bServiceResult is never read.
-                bool End_bServiceResult = true;
-              
-                return End_bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -998,15 +907,11 @@ namespace ard1vward_
 
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bServiceResult = true;
-         
-
             try
             {
                 // Returning true from the error handler reports success even when the step failed.
-                bool ErrorHandle_bServiceResult = true;
               
-                return ErrorHandle_bServiceResult;
+                return true;
             }
             catch (Exception e1)
             {
@@ -1017,13 +922,10 @@ namespace ard1vward_
 
         public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
-            bool bServiceResult = true;
-          
-
             try
             {
                
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1051,14 +953,9 @@ namespace ard1vward_
 
         public bool PreProcess2_End(ref Hashtable htContextItems)
         {
-            bool bServiceResult = true;
-           
-
             try
             {
-                bool End_bServiceResult = true;
-
-                return End_bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1069,13 +966,9 @@ namespace ard1vward_
 
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bServiceResult = true;
-           
             try
             {
-                bool ErrorHandle_bServiceResult = true;
-              
-                return ErrorHandle_bServiceResult;
+                return true;
             }
             catch (Exception e1)
             {
@@ -1086,13 +979,10 @@ namespace ard1vward_
 
         public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
-            bool bServiceResult = true;
-         
-
             try
             {
                
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1119,15 +1009,9 @@ namespace ard1vward_
 
         public bool PreProcess3_End(ref Hashtable htContextItems)
         {
-            bool bServiceResult = true;
-          
-
             try
             {
-                bool End_bServiceResult = true;
-              
-
-                return End_bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1138,14 +1022,9 @@ namespace ard1vward_
 
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
-            bool bServiceResult = true;
-            
             try
             {
-                bool ErrorHandle_bServiceResult = true;
-               
-
-                return ErrorHandle_bServiceResult;
+                return true;
             }
             catch (Exception e1)
             {
@@ -1158,12 +1037,11 @@ namespace ard1vward_
         {
             // null here, where the non-prefixed GetContextValue returns true. A caller testing for
             // null will see a difference between the two entry points.
-            object okValue = null;
           
 
             try
             {
-                return okValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1174,17 +1052,10 @@ namespace ard1vward_
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object okValue = true;
-           
-
             try
             {
-                // End hands back null for every context name, and the outer okValue of true is
-                // discarded.
-                object End_okValue = null;
-                
-
-                return End_okValue;
+                // End hands back null for every context name.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1195,15 +1066,11 @@ namespace ard1vward_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object okValue = true;
-           
-
             try
             {
                 // After a failure the context value reads as null.
-                object ErrorHandle_okValue = null;
                
-                return ErrorHandle_okValue;
+                return null;
             }
             catch (Exception e1)
             {
@@ -1364,10 +1231,7 @@ namespace ard1vward_
         {
             try
             {
-                string End_return = "";
-                
-
-                return End_return;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1380,10 +1244,7 @@ namespace ard1vward_
         {
             try
             {
-                string ErrorHandle_return = "";
-               
-
-                return ErrorHandle_return;
+                return "";
             }
             catch (Exception e1)
             {
@@ -1398,14 +1259,11 @@ namespace ard1vward_
         /// </summary>
         public bool ExecuteService_Start(ref string sServiceName)
         {
-            bool bServiceResult = true;
-          
-
             try
             {
               
 
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1416,15 +1274,9 @@ namespace ard1vward_
 
         public bool ExecuteService_End(ref string sServiceName)
         {
-            bool bServiceResult = true;
-        
-
             try
             {
-                bool End_bServiceResult = true;
-               
-
-                return End_bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1439,17 +1291,9 @@ namespace ard1vward_
         /// </summary>
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
         {
-            bool bServiceResult = true;
-
-
             try
             {
-                // The handler's result comes from this local. The outer bServiceResult is never
-                // returned.
-                bool ErrorHandle_bServiceResult = true;
-
-
-                return ErrorHandle_bServiceResult;
+                return true;
             }
             catch (Exception e1)
             {
