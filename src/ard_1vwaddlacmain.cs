@@ -996,7 +996,7 @@ namespace ard1vward_ {
         IMessage msgObj = oSManager.GetMessageObject();
 
         // add this error detail to error messages collection
-        msgObj.AddMessage(sErrNumber, sErrMessage, (string)sMethod, string.Empty, "5");
+        msgObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
       }
       catch (Exception) {
         // no further action to be taken since this method is used to collate error message details

@@ -1253,7 +1253,7 @@ namespace ard1vward_
 						// message.
 						ISessionManager TempSManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-						IMessage Message = (IMessage)TempSManager.GetMessageObject();
+						IMessage Message = TempSManager.GetMessageObject();
 						// The error number, the text and the method label are stored as given. The
 						// last two arguments are fixed for every message this class adds.
 						Message.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty, "5");

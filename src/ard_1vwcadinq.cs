@@ -54,7 +54,7 @@ namespace ard1vward_
 		{
 			try
 			{
-				return (long)1;
+				return 1;
 			}
 			catch (Exception exx)
 			{
