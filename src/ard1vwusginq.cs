@@ -1449,8 +1449,8 @@ namespace ard1vward_ {
       {
         // The cast throws if the session entry holds another type. A null entry fails on the next
         // line instead. Both land in the empty catch below, so no message is written.
-        ISessionManager objK = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-        IMessage objMessage = objK.GetMessageObject();
+        ISessionManager objSessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+        IMessage objMessage = objSessionManager.GetMessageObject();
   
         // The arguments go in this order: error number, error text, the method label with its
         // arguments, an empty fourth value, then "5". Every hook passes its own ILBO code and

@@ -1421,8 +1421,8 @@ namespace ard1vward_
                 // under that key, this line or the next throws. The empty catch below absorbs
                 // that, so nothing is recorded and the caller still goes on to rethrow its own
                 // exception.
-                ISessionManager mySession = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
-                IMessage myMessage = mySession.GetMessageObject();
+                ISessionManager mySessionManager = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
+                IMessage myMessage = mySessionManager.GetMessageObject();
                 // The arguments are passed as error number, message text, method description, an
                 // empty string and "5". Keep this order if you edit the call, because the
                 // receiving method is positional and any shift would file the text under the wrong
